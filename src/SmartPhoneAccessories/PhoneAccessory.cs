@@ -1,0 +1,7 @@
+namespace SmartPhoneAccessories
+{
+    public abstract class PhoneAccessory : Phone
+    {
+        protected Phone phone;
+    }
+}
