@@ -58,15 +58,20 @@ namespace SmartPhoneAccessories.Tests
             Assert.Equal(!add, Visible("remove" + accessory + "Button"));
         }
 
-        [Fact]
-        public void StartShowsABrandNewPhone()
+        private void AssertNewPhone(string message)
         {
-            Assert.Equal("You have a brand new phone.", Text("messageBox"));
+            Assert.Equal(message, Text("messageBox"));
             Assert.Equal("100%", Text("powerLabel"));
             Assert.Equal("Undamaged", Text("damageLabel"));
             AssertButtons(true, "Charger");
             AssertButtons(true, "Case");
             AssertButtons(true, "Headphones");
+        }
+
+        [Fact]
+        public void StartShowsABrandNewPhone()
+        {
+            AssertNewPhone("You have a brand new phone.");
         }
 
         [Fact]
@@ -175,12 +180,7 @@ namespace SmartPhoneAccessories.Tests
             Click("addHeadphonesButton");
 
             Click("newPhoneButton");
-            Assert.Equal("You buy a new phone. You feel $200 poorer (because you are).", Text("messageBox"));
-            Assert.Equal("100%", Text("powerLabel"));
-            Assert.Equal("Undamaged", Text("damageLabel"));
-            AssertButtons(true, "Charger");
-            AssertButtons(true, "Case");
-            AssertButtons(true, "Headphones");
+            AssertNewPhone("You buy a new phone. You feel $200 poorer (because you are).");
             Assert.True(form.Controls["watchButton"].Enabled);
             Assert.True(form.Controls["musicButton"].Enabled);
             Click("watchButton");
