@@ -17,8 +17,8 @@ namespace SmartPhoneAccessories
 
         public override int drop()
         {
-            int a = phone.drop();
-            return (a > 40) ? a - 40 : 0;
+            int damage = phone.drop();
+            return (damage > 40) ? damage - 40 : 0;
         }
     }
 }

@@ -106,12 +106,12 @@ namespace SmartPhoneAccessories
 
         private void showDamage()
         {
-            int h = phone.getDurability();
-            if(h == 100) damageLabel.Text = "Undamaged";
-            if(h < 100) damageLabel.Text = "Slightly Damaged";
-            if(h < 67) damageLabel.Text = "Moderately Damaged";
-            if(h < 34) damageLabel.Text = "Severely Damaged";
-            if(h == 0) damageLabel.Text = "Broken";
+            int durability = phone.getDurability();
+            if(durability == 100) damageLabel.Text = "Undamaged";
+            if(durability < 100) damageLabel.Text = "Slightly Damaged";
+            if(durability < 67) damageLabel.Text = "Moderately Damaged";
+            if(durability < 34) damageLabel.Text = "Severely Damaged";
+            if(durability == 0) damageLabel.Text = "Broken";
         }
 
         private void dropButton_Click(object sender, EventArgs e)
